@@ -71,12 +71,22 @@ namespace WPFLocalizeExtension.Extensions
     public class LocExtension
     {
         /// <summary>
+        /// 缓存的资源管理器（保留其已读取的资源集）
+        /// </summary>
+        private static ResourceManager _manager;
+
+        /// <summary>
         /// 按当前语言查找键的值，找不到时发出缺失键事件并返回默认值
         /// </summary>
         public static T GetLocalizedValue<T>(string key)
         {
             var provider = ResxLocalizationProvider.Instance;
-            var manager = new ResourceManager(provider.FallbackAssembly + "." + provider.FallbackDictionary, Assembly.Load(provider.FallbackAssembly));
+            var baseName = provider.FallbackAssembly + "." + provider.FallbackDictionary;
+            var manager = _manager;
+            if (manager?.BaseName != baseName)
+            {
+                manager = _manager = new ResourceManager(baseName, Assembly.Load(provider.FallbackAssembly));
+            }
             var value = manager.GetObject(key, LocalizeDictionary.Instance.Culture);
             if (value == null)
             {
