@@ -23,7 +23,7 @@ namespace ZenveTia.EnergyAnalyzer.i18n
         /// </summary>
         public event Action LanguageChanged;
 
-       private static I18N _instance;
+        private static I18N _instance;
 
         /// <summary>
         /// 单例介入变量
